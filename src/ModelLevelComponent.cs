@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Collections.Generic;
 /// <summary>
     /// 关卡基本信息
     /// </summary>
