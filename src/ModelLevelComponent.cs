@@ -29,7 +29,7 @@ public class ModelLevelSimpleMessage
         Full_Message = message;
         // A level counts as open when its id is at most the next level to challenge, so every
         // earlier level and that one stay unlocked.
-        isOpen = ModelLevelCompleteManager.instance.NextChallengeLevel() >= id ? true : false;
+        isOpen = ModelLevelCompleteManager.instance.NextChallengeLevel() >= id;
     }
 }
 

@@ -53,7 +53,7 @@ namespace MissionSystem
         {
             string[] strs = message.Split(new char[]{',' });
             _levelID = int.Parse(strs[0]);
-            _canChallenge = (strs[1] == "1" ? true : false);
+            _canChallenge = strs[1] == "1";
             _starNum = int.Parse(strs[2]);
             _bestScore = int.Parse(strs[3]);
             showMessage();
