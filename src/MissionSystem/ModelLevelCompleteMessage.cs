@@ -23,10 +23,10 @@ namespace MissionSystem
         /// </summary>
         public int CompareTo(object obj)
         {
-            ModelLevelCompleteMessage temp = obj as ModelLevelCompleteMessage;
-            if(temp == null)
+            ModelLevelCompleteMessage other = obj as ModelLevelCompleteMessage;
+            if(other == null)
                 throw new ArgumentException("obj");
-            return _levelID.CompareTo(temp.LevelID);
+            return _levelID.CompareTo(other.LevelID);
         }
 
         /// <summary>
@@ -35,8 +35,7 @@ namespace MissionSystem
         /// </summary>
         public string ToString()
         {
-            int temp = _canChallenge ? 1 : 0;
-            return _levelID + "," +  temp + "," + _starNum + "," + _bestScore;
+            return _levelID + "," + (_canChallenge ? 1 : 0) + "," + _starNum + "," + _bestScore;
         }
 
         public string showMessage()
