@@ -55,6 +55,7 @@ public class ModelLevelTests
         records.AddRange(new[] { new ModelLevelCompleteMessage("2,1,0,0"), new ModelLevelCompleteMessage("1,1,3,900"), new ModelLevelCompleteMessage("3,0,0,0") });
         ModelLevelMessage level = Level(2);
         ModelLevelSimpleMessage summary = new ModelLevelSimpleMessage(level, 0);
+        ModelLevelSimpleMessage beyond = new ModelLevelSimpleMessage(Level(3), 0);
         records.Clear();
 
         Assert.True(summary.isOpen);
@@ -63,7 +64,7 @@ public class ModelLevelTests
         Assert.Equal(5, summary.physicalConsumption);
         Assert.Same(level.giftPackageReward, summary.Gift_Package_Reward);
         Assert.Same(level, summary.Full_Message);
-        Assert.False(new ModelLevelSimpleMessage(Level(3), 0).isOpen);
+        Assert.False(beyond.isOpen);
     }
 
     [Fact]
